@@ -1,0 +1,37 @@
+using UnityEngine;
+using System.Collections;
+using System.Collections.Generic;
+
+public class AccordionBookFeedBack : MonoBehaviour {
+
+    public float timeInScene;
+    float time;
+
+    public UILabel label;
+
+    /// <summary>
+    /// Shows the page count capped at 9, e.g. 12 shows "9 / 9".
+    /// </summary>
+    public void Display(){
+
+        int divida = StaticSave.Instance.user.accoordionBook;
+        if(divida > 9){
+            label.text = "9 / 9";
+        }else{
+            label.text = divida+" / 9";
+        }
+
+        // Reversing the alpha tween fades in; after timeInScene, playing it forward fades out.
+        GetComponent<TweenAlpha>().PlayReverse();
+        AudioController.Play("Sanfoninha_New");
+        StartCoroutine(WaitToFade());
+    }
+
+
+    IEnumerator WaitToFade(){
+
+         yield return new WaitForSeconds(timeInScene);
+         GetComponent<TweenAlpha>().PlayForward();
+
+    }
+}

@@ -1,0 +1,27 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+public class ItemChoice : MonoBehaviour {
+    public string requiredItemName;
+    public GameObject deactivateThis;
+    List<Item> items;
+    // Use this for initialization
+    public void OnEnable() {
+        items = StaticSave.LoadPickedItems();
+        bool Aux = false;
+        for(int i=0;i < items.Count;i++){
+            print(items[i].name + "=" + requiredItemName);
+            if(items[i].name.Equals(requiredItemName)){
+                Aux = true;
+                break;
+            }
+        
+        }
+        if(Aux){
+            deactivateThis.SetActive(true);
+        }else{
+            deactivateThis.SetActive(false);
+        }
+        
+    }
+}
