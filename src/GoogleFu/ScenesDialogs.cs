@@ -1996,5 +1996,23 @@ public sealed partial class ScenesDialogs {
     Rows.Add(new ScenesDialogsRow("Drag and drop the bricks correctly to fill up the wall.", string.Empty, string.Empty, string.Empty, string.Empty));
     Rows.Add(new ScenesDialogsRow("Drag and Drop the wood chunks to the correct area to assemble the fence pole.", string.Empty, string.Empty, string.Empty, string.Empty));
   }
+
+  private static ScenesDialogs instance = new ScenesDialogs();
+  public static ScenesDialogs Instance {
+    get { return instance; }
+  }
+
+  /// <summary>
+  /// The row for a key of rowIds. An unknown key is logged and gives null.
+  /// </summary>
+  public ScenesDialogsRow GetRow(string rowString) {
+    ScenesDialogsRow ret = null;
+    try {
+      ret = Rows[(int)Enum.Parse(typeof(rowIds), rowString)];
+    } catch (ArgumentException) {
+      UnityEngine.Debug.LogError(rowString + " is not a member of the rowIds enumeration.");
+    }
+    return ret;
+  }
 }
 }
