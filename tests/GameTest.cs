@@ -25,6 +25,7 @@ public abstract class GameTest : IDisposable
         }
         Host.SetDataPath(data);
         StaticSave.Instance.user = null;
+        WorkTime.backFromWork = false;
     }
 
     public void Dispose()
