@@ -17,6 +17,10 @@ public class LoadUser : MonoBehaviour {
 
     public string startLevelName = "Terra_Natal";
 
+    public SaveLoadManager manager;
+
+    public SimplePopup confirmRewritePopup, enterNamePopup;
+
     void Start() {                
         // LoadUser also sets the global current user and USER_ID. With several slots in one scene,
         // whichever Start runs last wins.
@@ -27,11 +31,14 @@ public class LoadUser : MonoBehaviour {
             playedTime.gameObject.SetActive(false);
             completedRural.gameObject.SetActive(false);
             completedUrban.gameObject.SetActive(false);
-            // An empty slot swaps this component for NewUser, which copies the slot id and start
-            // level. NewUser's manager and popups stay unset.
+            // An empty slot swaps this component for NewUser, which copies the slot id, start
+            // level, manager and popups.
             NewUser newUser = this.gameObject.AddComponent<NewUser>();
             newUser.userId = this.userId;
             newUser.startLevelName = this.startLevelName;
+            newUser.manager = this.manager;
+            newUser.confirmRewritePopup = this.confirmRewritePopup;
+            newUser.enterNamePopup = this.enterNamePopup;
             Destroy(this);
         } else {
             gameName.text = StaticSave.Instance.user.gameName;
