@@ -175,7 +175,6 @@ namespace UnityEngine
     public class ParticleSystem : Component
     {
         [NonSerialized] public int plays;
-        public bool isPlaying { get { return plays > 0; } }
 
         public void Play() { plays++; }
     }
