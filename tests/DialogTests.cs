@@ -14,13 +14,6 @@ public class DialogTests : GameTest
     GameObject root, inventory;
     DialogsContainer box;
 
-    static GameObject Child(GameObject parent, string name)
-    {
-        var g = new GameObject(name);
-        g.transform.parent = parent.transform;
-        return g;
-    }
-
     static bool On(Component c) { return c.gameObject.activeSelf; }
 
     static GameObject Option(Component dialog, int index) { return dialog.transform.GetChild(index).gameObject; }
@@ -37,8 +30,8 @@ public class DialogTests : GameTest
     {
         root = new GameObject("Scene");
         root.SetActive(false);
-        inventory = Child(root, "Inventory");
-        var container = Child(root, "Dialogs");
+        inventory = SlotScreen.Child(root, "Inventory");
+        var container = SlotScreen.Child(root, "Dialogs");
         container.tag = Tags.DIALOG;
         box = container.AddComponent<DialogsContainer>();
         box.disableInventory = inventory;
@@ -52,8 +45,8 @@ public class DialogTests : GameTest
 
     DialogController Dialog(string row, params string[] options)
     {
-        var dialog = Child(box.gameObject, row).AddComponent<DialogController>();
-        foreach (var option in options) Child(dialog.gameObject, option).AddComponent<UILabel>();
+        var dialog = SlotScreen.Child(box.gameObject, row).AddComponent<DialogController>();
+        foreach (var option in options) SlotScreen.Child(dialog.gameObject, option).AddComponent<UILabel>();
         return dialog;
     }
 
@@ -67,14 +60,14 @@ public class DialogTests : GameTest
 
     GameObject Character(string name, DialogController next)
     {
-        var character = Child(root, name);
+        var character = SlotScreen.Child(root, name);
         Opener<OpenDialog>(character, next);
         return character;
     }
 
     ManyDialogs Many(string name, params Dialog[] dialogs)
     {
-        var many = Child(root, name).AddComponent<ManyDialogs>();
+        var many = SlotScreen.Child(root, name).AddComponent<ManyDialogs>();
         many.dialogsContainer = box;
         many.dialogs.AddRange(dialogs);
         return many;
@@ -83,7 +76,7 @@ public class DialogTests : GameTest
     /// <summary>The game controller and an inventory bar with the four rural slots the item list fills.</summary>
     ItemController Game()
     {
-        var bar = Child(root, "InventoryBar");
+        var bar = SlotScreen.Child(root, "InventoryBar");
         bar.tag = Tags.INVENTORY;
         bar.AddComponent<UISprite>();
         var slots = bar.AddComponent<Inventory>();
@@ -91,8 +84,8 @@ public class DialogTests : GameTest
         slots.baseItemIcon.AddComponent<UISprite>();
         slots.baseItemIcon.AddComponent<UIButton>();
         slots.baseItemIcon.AddComponent<InventoryItem>();
-        for (int i = 0; i < 4; i++) slots.inventoryItemBackground.Add(Child(bar, "Slot" + i));
-        var controller = Child(root, "GameController");
+        for (int i = 0; i < 4; i++) slots.inventoryItemBackground.Add(SlotScreen.Child(bar, "Slot" + i));
+        var controller = SlotScreen.Child(root, "GameController");
         controller.tag = Tags.GAME_CONTROLLER;
         return controller.AddComponent<ItemController>();
     }
@@ -160,7 +153,7 @@ public class DialogTests : GameTest
         Scene();
         var items = Game();
         var ask = Dialog("TN_JV_J01");
-        var nilton = Child(root, "Nilton");
+        var nilton = SlotScreen.Child(root, "Nilton");
         Opener<OpenDialogWithoutSelectedItem>(nilton, ask);
         Play();
 
@@ -184,7 +177,7 @@ public class DialogTests : GameTest
             Host.Reset();
             Scene();
             var intro = Dialog("TN_NV_N01");
-            var start = Child(root, "Intro").AddComponent<OpenDialogOnStart>();
+            var start = SlotScreen.Child(root, "Intro").AddComponent<OpenDialogOnStart>();
             start.dialogToOpen = intro;
             start.dialogsContainer = box;
             Play();
@@ -201,8 +194,8 @@ public class DialogTests : GameTest
         var ask = Dialog("TN_JV_J01", "Work", "Study");
         var study = Dialog("TN_JV_V_E02");
         Opener<OpenDialog>(Option(ask, 1), study);
-        var bar = Child(ask.gameObject, "Bar").AddComponent<UISprite>();
-        var timer = Child(ask.gameObject, "Timer").AddComponent<DialogTimer>();
+        var bar = SlotScreen.Child(ask.gameObject, "Bar").AddComponent<UISprite>();
+        var timer = SlotScreen.Child(ask.gameObject, "Timer").AddComponent<DialogTimer>();
         timer.chosenDialog = Option(ask, 1);
         timer.BarraDecisao = bar.gameObject;
         var nilton = Character("Nilton", ask);
@@ -229,10 +222,10 @@ public class DialogTests : GameTest
         Scene();
         var dialogs = new[] { Dialog("TN_NV_N01"), Dialog("TN_NV_V01"), Dialog("TN_NV_N02") };
         var gilson = Many("Gilson", dialogs);
-        var swap = Child(root, "Swap").AddComponent<DialogTest>();
+        var swap = SlotScreen.Child(root, "Swap").AddComponent<DialogTest>();
         swap.dialogs.AddRange(dialogs);
         swap.dialogTrigger = 2;
-        swap.caracters = new[] { Child(root, "Calm"), Child(root, "Angry") };
+        swap.caracters = new[] { SlotScreen.Child(root, "Calm"), SlotScreen.Child(root, "Angry") };
         swap.caracters[1].SetActive(false);
         Play();
 
@@ -329,12 +322,12 @@ public class DialogTests : GameTest
         Scene();
         var below = Dialog("TN_NV_N01");
         var above = Dialog("TN_NV_V01");
-        var marcao = Child(root, "Marcao").AddComponent<DebtsDialog>();
+        var marcao = SlotScreen.Child(root, "Marcao").AddComponent<DebtsDialog>();
         marcao.dialogsContainer = box;
         marcao.debtsValue = 100;
         marcao.lessThanDebtsValueDialog = below;
         marcao.greaterThanDebtsValueDialog = above;
-        var byDebts = Child(box.gameObject, "Debts").AddComponent<DebtsDialogController>();
+        var byDebts = SlotScreen.Child(box.gameObject, "Debts").AddComponent<DebtsDialogController>();
         byDebts.dialogsContainer = box;
         byDebts.debtsValue = 100;
         byDebts.lessThanDebtsValueDialog = below;
@@ -408,25 +401,25 @@ public class DialogTests : GameTest
         StaticSave.SumDignity(dignity);
         if (seen) Saw("TN_NV_V01");
         Scene();
-        var jair = Child(root, "Jair");
-        var jairAngry = Child(root, "JairAngry");
+        var jair = SlotScreen.Child(root, "Jair");
+        var jairAngry = SlotScreen.Child(root, "JairAngry");
         jairAngry.SetActive(false);
-        var swap = Child(root, "Swap").AddComponent<EnableObjectByDialogs>();
+        var swap = SlotScreen.Child(root, "Swap").AddComponent<EnableObjectByDialogs>();
         swap.RequiredDialog = "TN_NV_V01";
         swap.diactivateThis = jair;
         swap.activateThis = jairAngry;
-        var door = Child(root, "Door");
+        var door = SlotScreen.Child(root, "Door");
         door.transform.position = new Vector3(5, 0, 0);
-        var gilson = Child(root, "Gilson");
-        var move = Child(root, "Move").AddComponent<MoveObjectByDialog>();
+        var gilson = SlotScreen.Child(root, "Gilson");
+        var move = SlotScreen.Child(root, "Move").AddComponent<MoveObjectByDialog>();
         move.RequiredDialog = "TN_NV_V01";
         move.diactivateThis = door;
         move.moveThis = gilson;
-        var cleyton = Child(root, "Cleyton").AddComponent<EnableCharacterByDialog>();
+        var cleyton = SlotScreen.Child(root, "Cleyton").AddComponent<EnableCharacterByDialog>();
         cleyton.dialogs = new[] { "TN_RV_V01", "TN_NV_V01" };
-        var pedrao = Child(root, "Pedrao").AddComponent<EnableCharacterByDignity>();
+        var pedrao = SlotScreen.Child(root, "Pedrao").AddComponent<EnableCharacterByDignity>();
         pedrao.dignity = 10;
-        var exit = Child(root, "Exit");
+        var exit = SlotScreen.Child(root, "Exit");
         exit.AddComponent<EnableObjectByDialogsAux>().personagemNoCenario = swap.gameObject;
         exit.AddComponent<EnableObjectByDialogsAux>().personagemNoCenario = move.gameObject;
         Play();

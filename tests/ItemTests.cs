@@ -52,8 +52,8 @@ class ItemScene
         var fb = Child("ItemFeedBack", "ItemFeedBack");
         fb.AddComponent<UIWidget>();
         feedback = fb.AddComponent<ItemFeedBack>();
-        feedback.sprite = Under(fb, "Icon").AddComponent<UISprite>();
-        feedback.label = Under(fb, "Label").AddComponent<UILabel>();
+        feedback.sprite = SlotScreen.Child(fb, "Icon").AddComponent<UISprite>();
+        feedback.label = SlotScreen.Child(fb, "Label").AddComponent<UILabel>();
         feedback.timeInScene = 1;
         var fade = fb.AddComponent<TweenAlpha>();
         fade.to = 0;
@@ -63,22 +63,15 @@ class ItemScene
 
         var fx = Child("FusionEffect", "FusionFeedBack");
         fusion = fx.AddComponent<FusionEffect>();
-        fusion.selectedSprite = Under(fx, "Selected").AddComponent<UISprite>();
-        fusion.invSprite = Under(fx, "InInventory").AddComponent<UISprite>();
+        fusion.selectedSprite = SlotScreen.Child(fx, "Selected").AddComponent<UISprite>();
+        fusion.invSprite = SlotScreen.Child(fx, "InInventory").AddComponent<UISprite>();
         fusion.anim = fx.AddComponent<Animator>();
         fusion.animationTime = 0.5f;
     }
 
-    static GameObject Under(GameObject parent, string name)
-    {
-        var go = new GameObject(name);
-        go.transform.parent = parent.transform;
-        return go;
-    }
-
     public GameObject Child(string name, string tag = "Untagged")
     {
-        var go = Under(root, name);
+        var go = SlotScreen.Child(root, name);
         go.tag = tag;
         return go;
     }

@@ -5,8 +5,6 @@ using Xunit;
 /// <summary>Debts, dignity, the work timer, the accordion book and the results screens.</summary>
 public class StatusTests : GameTest
 {
-    public StatusTests() { WorkTime.backFromWork = false; }
-
     /// <summary>A UI root left inactive while the scene is wired, with an AudioController.</summary>
     static GameObject Root()
     {
