@@ -24,18 +24,18 @@ public class DialogTest : MonoBehaviour {
 
 
     /// <summary>
-    /// Unlike ManyDialogs, returns the first dialog in list order that appears in the history; 0
-    /// when none do.
+    /// As in ManyDialogs, returns the dialog of the last history entry that matches; 0 when none do.
     /// </summary>
     int FindCurrentDialog(List<string> dialogsText){
-        for (int i = 0, j = 0; i < dialogs.Count; i++){
-            for (j = 0; j < dialogsText.Count; j++){
+        int current = 0;
+        for (int j = 0; j < dialogsText.Count; j++){
+            for (int i = 0; i < dialogs.Count; i++){
                 if(dialogs[i].Name.Equals(dialogsText[j])){
-                    return i;
+                    current = i;
                 }
             }
         }
-        return 0;
+        return current;
     }
 
 

@@ -58,8 +58,7 @@ public class DialogsContainer : MonoBehaviour {
         {
             choices[2].text = row._ESCOLHA2;
         }
-        // An empty third choice keeps the label's existing text.
-        if(choices.Length > 3 && row._ESCOLHA3 != string.Empty)
+        if(choices.Length > 3)
         {
             choices[3].text = row._ESCOLHA3;
         }

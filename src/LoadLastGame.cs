@@ -30,6 +30,10 @@ public class LoadLastGame : MonoBehaviour {
         Application.LoadLevel(StaticSave.Instance.user.actualScene);
     }
 
+    void setBlocked(bool t) {
+        this.blocked = t;
+    }
+
     void Update() {
         if (!blocked) {
             if (StaticSave.Instance.user == null) {

@@ -20,8 +20,7 @@ public class NameSaveSlot : MonoBehaviour {
 	}
 
     void OnClick() {
-        // An empty name still passes, because only null is rejected.
-        if (input.value != null) {
+        if (!string.IsNullOrEmpty(input.value)) {
             int userId = manager.getActiveSlot();
             // NewUser returns null when the insert fails, and the next line then throws.
             StaticSave.Instance.user = StaticSave.NewUser(userId);

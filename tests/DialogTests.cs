@@ -98,13 +98,13 @@ public class DialogTests : GameTest
         SavedUser(1);
         Scene();
         var work = Dialog("TN_JV_J01", "1", "2", "3", "4");
-        Option(work, 2).GetComponent<UILabel>().text = "kept";
+        Option(work, 2).GetComponent<UILabel>().text = "stale";
         var marta = Dialog("Pastoral_Marta_03", "1", "2", "3", "4");
         marta.gameObject.SetActive(false);
         var pastoral = Character("Pastoral", marta);
         Play();
 
-        Assert.Equal(new[] { "How about Gilmar? Will you put him to study or work?", "Work", "Study", "kept", "" },
+        Assert.Equal(new[] { "How about Gilmar? Will you put him to study or work?", "Work", "Study", "", "" },
             work.GetComponentsInChildren<UILabel>().Select(l => l.text));
         Assert.False(On(work));
         Host.Click(pastoral);
@@ -214,7 +214,7 @@ public class DialogTests : GameTest
     [Theory]
     [InlineData("", 0)]
     [InlineData("TN_NV_N02,TN_NV_N01,TN_NV_V01,TN_RV_V01", 1)]
-    [InlineData("TN_NV_N02", 2)]
+    [InlineData("TN_NV_N01,TN_NV_V01,TN_NV_N02", 2)]
     public void ACharacterOpensTheDialogOfTheLastMatchingHistoryEntry(string seen, int current)
     {
         SavedUser(1);

@@ -46,6 +46,11 @@ public class SaveSlotScreenTests : GameTest
         Assert.False(screen.confirmRewritePopup.gameObject.activeSelf);
         Assert.False(screen.continueButton.GetComponent<UIButton>().isEnabled);
 
+        Host.Click(screen.ok.gameObject);
+        Host.RunFrames(60);
+        Assert.Null(Host.LevelAsked);
+        Assert.Null(StaticSave.LoadUser(2));
+
         screen.nameInput.value = "Joao";
         Host.Click(screen.ok.gameObject);
         Host.RunFrames(60);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using PointAndClick;
 using UnityEngine;
 using Xunit;
@@ -172,6 +173,8 @@ public class SavedGameTests : GameTest
         var open = Button<OnClickOpenPopup>();
         open.enterNamePopup = s.confirmRewritePopup;
         var close = SlotScreen.Add<OnClickClosePopup>(s.confirmRewritePopup.gameObject, "Close");
+        var last = Button<LoadLastGame>();
+        s.confirmRewritePopup.buttons = s.confirmRewritePopup.buttons.Concat(new[] { last.GetComponent<UIButton>() }).ToArray();
         Host.RunFrames(1);
         Assert.False(s.confirmRewritePopup.gameObject.activeSelf);
         Host.Click(s.slots[1].gameObject);
@@ -182,11 +185,16 @@ public class SavedGameTests : GameTest
         Assert.True(s.confirmRewritePopup.gameObject.activeSelf);
         Assert.False(On(s.continueButton));
         Assert.False(On(s.newGame));
+        Assert.False(On(last));
+        Host.Click(last.gameObject);
+        Host.RunFrames(31);
+        Assert.Null(Host.LevelAsked);
 
         Host.Click(close.gameObject);
         Assert.False(s.confirmRewritePopup.gameObject.activeSelf);
         Assert.True(On(s.continueButton));
         Assert.True(On(s.newGame));
+        Assert.True(On(last));
     }
 
     [Fact]
