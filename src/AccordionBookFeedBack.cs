@@ -21,9 +21,11 @@ public class AccordionBookFeedBack : MonoBehaviour {
             label.text = divida+" / 9";
         }
 
-        // Reversing the alpha tween fades in; after timeInScene, playing it forward fades out.
+        // Reversing the alpha tween fades in; timeInScene after the last call, playing it forward
+        // fades out.
         GetComponent<TweenAlpha>().PlayReverse();
         AudioController.Play("Sanfoninha_New");
+        StopAllCoroutines();
         StartCoroutine(WaitToFade());
     }
 

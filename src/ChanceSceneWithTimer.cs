@@ -24,11 +24,12 @@ public class ChanceSceneWithTimer : MonoBehaviour {
 	
 	void Update () {
         waitTimeInSeconds -= Time.deltaTime;
-		// Once the time runs out, this is true on every frame, so the fade and the scene change
-		// are scheduled again each frame until the scene loads.
+		// Once the time runs out, the fade and the scene change are scheduled once, and this
+		// component stops updating.
 		if(waitTimeInSeconds < 0) {
 			CameraFade.FadeOut();
             Invoke("ChangeScene", 0.5f);
+            enabled = false;
 		}
 	}
 

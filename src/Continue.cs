@@ -14,11 +14,11 @@ public class Continue : MonoBehaviour {
     /// </summary>
     void OnClick() {
 
-        // With no manager the scene change is scheduled anyway, and the next condition then throws
-        // on manager.
+        // With no manager the scene change is scheduled without the slot check.
         if (manager == null) {
             CameraFade.FadeOut();
             Invoke("ChangeScene", 0.5f);
+            return;
         }
         
         
@@ -49,9 +49,9 @@ public class Continue : MonoBehaviour {
     /// Update this instance.
     /// </summary>
     void Update() {
-        // While blocked, the button state is left as is. Otherwise it follows whether the active
-        // slot has a saved user.
-        if (!this.blocked) {
+        // While blocked or with no manager, the button state is left as is. Otherwise it follows
+        // whether the active slot has a saved user.
+        if (!this.blocked && manager != null) {
 			if (manager.getActiveSlot() < 0 || (StaticSave.Instance.user == null )) {
 				this.GetComponent<UIButton>().isEnabled = false;
 			} else if (!this.GetComponent<UIButton>().isEnabled) {

@@ -49,10 +49,10 @@ public class ItemController : MonoBehaviour {
     /// </summary>
     /// <param name="item">Item.</param>
     public void SelectItem( Item item ) {
-        // A null item still sets the selected flag but creates no icon. Update then reads
-        // followingIconTransform, which may be null or left over from an earlier selection.
+        // An earlier icon is cleared first. A null item leaves nothing selected and no icon.
+        DeselectItem();
         selectedItem = item;
-        isItemSelected = true;
+        isItemSelected = item != null;
 
         if( item != null ) {
             UISprite spt = NGUITools.AddSprite( gameObject, sceneAtlas, "Icon_" + item.name );

@@ -26,7 +26,7 @@ public class UserStatusController : MonoBehaviour {
          //Incrementa os segundos de jogo a cada 1 segundo.
         if (Time.time - oldTime > 1.0f) {
             StaticSave.Instance.user.playtime++;
-            oldTime = Time.time;
+            oldTime += 1.0f;
         }
     }
 }

@@ -102,11 +102,13 @@ public class DialogTests : GameTest
         var marta = Dialog("Pastoral_Marta_03", "1", "2", "3", "4");
         marta.gameObject.SetActive(false);
         var pastoral = Character("Pastoral", marta);
+        var hurt = Dialog("Urbano_ALJ_Cleyton_C_R06_1");
         Play();
 
         Assert.Equal(new[] { "How about Gilmar? Will you put him to study or work?", "Work", "Study", "", "" },
             work.GetComponentsInChildren<UILabel>().Select(l => l.text));
         Assert.False(On(work));
+        Assert.StartsWith("Oh yes!", hurt.GetComponent<UILabel>().text);
         Host.Click(pastoral);
         Assert.True(On(marta));
         Assert.Equal(new[] { "Are there other workers on the site?", "No.", "One more.", "Two more.", "Four more." },

@@ -201,13 +201,17 @@ public class ItemTests : GameTest
     {
         var s = Holding(SceneType.RuralScene, 0).Run();
         var icon = s.Icon(0).gameObject;
+        s.controller.SelectItem(null);
+        Host.RunFrames(1);
+        Assert.False(s.controller.IsItemSelected);
 
         Host.Click(icon);
+        s.controller.SelectItem(s.Icon(0).getItem());
         Assert.Equal("Faca", s.controller.SelectedItem.name);
         Assert.Contains("AudioController.Play Faca", Host.Logs);
         Host.SetMouse(new Vector3(960, 540));
         Host.RunFrames(1);
-        var follower = s.controller.GetComponentInChildren<UISprite>();
+        var follower = s.controller.GetComponentsInChildren<UISprite>().Single();
         Assert.Equal("Icon_Faca", follower.spriteName);
         Assert.Equal(new Vector3(2, 1), follower.transform.position);
         Host.PressMouse(0);
@@ -372,6 +376,7 @@ public class ItemTests : GameTest
         Assert.Equal(9, items.Count);
         Assert.All(items, i => Assert.NotNull(i.fusion.fusionWith));
         Assert.Equal("Name: Garrafa_Furada_Urbano Shadow:  InvPosition: -1", list.GetFusionItem("Garrafa_Furada_Urbano").ToString());
+        Assert.Equal("Name:  Shadow:  InvPosition: -1", list.GetFusionItem("Nada").ToString());
 
         items[1].picked = true;
         items[1].inventoryPosition = 7;

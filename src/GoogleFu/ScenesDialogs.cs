@@ -937,7 +937,7 @@ public sealed partial class ScenesDialogs {
     // comes before the second answer's line, and the second branch comes before the third. The E
     // numbers in the keys do not follow answer position (the stored order is E03, E08, E09, E04,
     // E010, E011, E05, E06, E07), so sorting the keys would not give this order.
-    Rows.Add(new ScenesDialogsRow("You get used to it. It’s worse when it’s payday, I mean, when THERE IS a payday.", "Have you been here long? Payment? I must receive it.", "Payment?", "I must receive it.", string.Empty));
+    Rows.Add(new ScenesDialogsRow("You get used to it. It’s worse when it’s payday, I mean, when THERE IS a payday.", "Have you been here long?", "Payment?", "I must receive it.", string.Empty));
     // First answer: V_E03_1 and G_R03_1. The two answers of G_R03_1 lead to V_E08_1/G_R08_1 and
     // V_E09_2/G_R09_2.
     Rows.Add(new ScenesDialogsRow("You talk like you know the farm very well.  Have you been here long?", string.Empty, string.Empty, string.Empty, string.Empty));
@@ -1445,7 +1445,7 @@ public sealed partial class ScenesDialogs {
     Rows.Add(new ScenesDialogsRow("Why don’t you leave, if the work is so bad?", string.Empty, string.Empty, string.Empty, string.Empty));
     Rows.Add(new ScenesDialogsRow("I may be young but I’m an honored man! I’m not leaving without paying my debts!\nMore important than money or anything in the world is for a man to have a good name!", string.Empty, string.Empty, string.Empty, string.Empty));
     Rows.Add(new ScenesDialogsRow("You were hurt real bad here, weren’t you?", string.Empty, string.Empty, string.Empty, string.Empty));
-    Rows.Add(new ScenesDialogsRow("Wow, I’m already feeling much better! Thank you!\nGive me that paper, because I can think better already!", string.Empty, string.Empty, string.Empty, string.Empty));
+    Rows.Add(new ScenesDialogsRow("Oh yes!\nBut what really hurts it this pain I feel in my body... This one is hard!", string.Empty, string.Empty, string.Empty, string.Empty));
     Rows.Add(new ScenesDialogsRow("Wow, I’m already feeling better! Thank you!\nGive me that paper, because now I can already think better!", string.Empty, string.Empty, string.Empty, string.Empty));
     Rows.Add(new ScenesDialogsRow("OK, if you don’t want to talk, don’t talk!", string.Empty, string.Empty, string.Empty, string.Empty));
     Rows.Add(new ScenesDialogsRow("Alright, then.", string.Empty, string.Empty, string.Empty, string.Empty));

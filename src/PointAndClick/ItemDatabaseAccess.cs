@@ -63,7 +63,7 @@ namespace PointAndClick
 				{
 					result = items.Find(delegate(Item itemResult){
 						return itemResult.name == fusionItemName;
-					});
+					}) ?? new Item();
 				}
 			}
 			return result;

@@ -75,35 +75,36 @@ namespace PointAndClick
 						dbcmd.CommandText = sql;
 						dbcmd.Parameters.AddWithValue("@id", user.id);
 						
-						SqliteDataReader reader = dbcmd.ExecuteReader();
-
-						if(!reader.HasRows)
+						using (SqliteDataReader reader = dbcmd.ExecuteReader())
 						{
-							return null;
-						}
+							if(!reader.HasRows)
+							{
+								return null;
+							}
 
 
-						// Column order is fixed by the SELECT above; each ordinal must match its
-						// getter type.
-						while (reader.Read())
-						{
-							user.id = reader.GetInt32(0);
-							user.playtime = reader.GetInt64(1);
-							user.dignity = reader.GetInt32(2);
-							user.debts = reader.GetInt32(3);
-							user.urbanCycleCompleted = reader.GetInt32(4);
-							user.ruralCycleCompleted = reader.GetInt32(5);
-							user.actualScene = reader.GetInt32(6);
-							user.accoordionBook = reader.GetInt32(7);
-							user.gameName = reader.GetString(8);
-							user.lastPlay = reader.GetInt64(9);
-							user.urbanCycleEnd2Completed = reader.GetInt32(10);
-							user.urbanCycleEnd3Completed = reader.GetInt32(11);
-							user.ruralCycleEnd2Completed = reader.GetInt32(12);
-							user.ruralCycleEnd3Completed = reader.GetInt32(13);
-							// debts is a float field but is read here with GetInt32, so any
-							// fractional part is not restored.
-							user.timeUntilWork = reader.GetFloat(14);
+							// Column order is fixed by the SELECT above; each ordinal must match its
+							// getter type.
+							while (reader.Read())
+							{
+								user.id = reader.GetInt32(0);
+								user.playtime = reader.GetInt64(1);
+								user.dignity = reader.GetInt32(2);
+								user.debts = reader.GetInt32(3);
+								user.urbanCycleCompleted = reader.GetInt32(4);
+								user.ruralCycleCompleted = reader.GetInt32(5);
+								user.actualScene = reader.GetInt32(6);
+								user.accoordionBook = reader.GetInt32(7);
+								user.gameName = reader.GetString(8);
+								user.lastPlay = reader.GetInt64(9);
+								user.urbanCycleEnd2Completed = reader.GetInt32(10);
+								user.urbanCycleEnd3Completed = reader.GetInt32(11);
+								user.ruralCycleEnd2Completed = reader.GetInt32(12);
+								user.ruralCycleEnd3Completed = reader.GetInt32(13);
+								// debts is a float field but is read here with GetInt32, so any
+								// fractional part is not restored.
+								user.timeUntilWork = reader.GetFloat(14);
+							}
 						}
 					}
 				}
@@ -133,26 +134,27 @@ namespace PointAndClick
 						string sql = "SELECT id, playtime, dignity, debts, complete_urban, complete_rural, scene, accordion_book, game_name,last_play,complete_urban_2,complete_urban_3,complete_rural_2,complete_rural_3,time_until_work FROM User";
 						dbcmd.CommandText = sql;
 
-						SqliteDataReader reader = dbcmd.ExecuteReader();
-						
-						while (reader.Read())
+						using (SqliteDataReader reader = dbcmd.ExecuteReader())
 						{
-							User user = new User(reader.GetInt32(0));
-							user.playtime = reader.GetInt64(1);
-							user.dignity = reader.GetInt32(2);
-							user.debts = reader.GetInt32(3);
-							user.urbanCycleCompleted = reader.GetInt32(4);
-							user.ruralCycleCompleted = reader.GetInt32(5);
-							user.actualScene = reader.GetInt32(6);
-							user.accoordionBook = reader.GetInt32(7);
-							user.gameName = reader.GetString(8);
-							user.lastPlay = reader.GetInt64(9);
-							user.urbanCycleEnd2Completed = reader.GetInt32(10);
-							user.urbanCycleEnd3Completed = reader.GetInt32(11);
-							user.ruralCycleEnd2Completed = reader.GetInt32(12);
-							user.ruralCycleEnd3Completed = reader.GetInt32(13);
-							user.timeUntilWork = reader.GetFloat(14);
-							users.Add(user);
+							while (reader.Read())
+							{
+								User user = new User(reader.GetInt32(0));
+								user.playtime = reader.GetInt64(1);
+								user.dignity = reader.GetInt32(2);
+								user.debts = reader.GetInt32(3);
+								user.urbanCycleCompleted = reader.GetInt32(4);
+								user.ruralCycleCompleted = reader.GetInt32(5);
+								user.actualScene = reader.GetInt32(6);
+								user.accoordionBook = reader.GetInt32(7);
+								user.gameName = reader.GetString(8);
+								user.lastPlay = reader.GetInt64(9);
+								user.urbanCycleEnd2Completed = reader.GetInt32(10);
+								user.urbanCycleEnd3Completed = reader.GetInt32(11);
+								user.ruralCycleEnd2Completed = reader.GetInt32(12);
+								user.ruralCycleEnd3Completed = reader.GetInt32(13);
+								user.timeUntilWork = reader.GetFloat(14);
+								users.Add(user);
+							}
 						}
 					}
 				}
@@ -359,14 +361,15 @@ namespace PointAndClick
 						dbcmd.CommandText = sql;
 						dbcmd.Parameters.AddWithValue("@userId", userId);
 
-						SqliteDataReader reader = dbcmd.ExecuteReader();
-						
-						while (reader.Read())
-						{	
-							Item item = new Item();
-							item.name = reader.GetString(0);
-							item.inventoryPosition = reader.GetInt32(1);
-							userItems.Add(item);
+						using (SqliteDataReader reader = dbcmd.ExecuteReader())
+						{
+							while (reader.Read())
+							{	
+								Item item = new Item();
+								item.name = reader.GetString(0);
+								item.inventoryPosition = reader.GetInt32(1);
+								userItems.Add(item);
+							}
 						}
 					}
 				}
@@ -454,11 +457,12 @@ namespace PointAndClick
 						dbcmd.CommandText = sql;
 						dbcmd.Parameters.AddWithValue("@userId", userId);
 
-						SqliteDataReader reader = dbcmd.ExecuteReader();
-						
-						while (reader.Read())
-						{	
-							userDialogs.Add(reader.GetString(0));
+						using (SqliteDataReader reader = dbcmd.ExecuteReader())
+						{
+							while (reader.Read())
+							{	
+								userDialogs.Add(reader.GetString(0));
+							}
 						}
 					}
 				}

@@ -192,6 +192,8 @@ namespace UnityEngine
             Engine.Step(new Engine.Routine { owner = this, body = routine });
             return new Coroutine();
         }
+
+        public void StopAllCoroutines() { Engine.routines.RemoveAll(r => ReferenceEquals(r.owner, this)); }
     }
 
     public class Transform : Component
