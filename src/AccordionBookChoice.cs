@@ -7,7 +7,7 @@ public class AccordionBookChoice : MonoBehaviour {
     public int numberOfPages;
     // Use this for initialization
     public virtual void OnEnable() {
-        UnityEngine.MonoBehaviour.print(StaticSave.Instance.user.accoordionBook);
+        print(StaticSave.Instance.user.accoordionBook);
          // Checked on each enable, so a page gained later shows the object the next time it is
          // enabled.
          if (StaticSave.Instance.user.accoordionBook < numberOfPages){

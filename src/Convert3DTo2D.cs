@@ -13,9 +13,7 @@ public static class Convert3DTo2D
     /// Scales a 960x540 position to a 10x6 space at depth 10, e.g. (480,270) becomes (5,3,10).
     /// </summary>
     public static Vector3 Convert2DTo3D( Vector3 pos2d) {
-        Vector3 pos3d;
-        pos3d = new Vector3( camera3dWidth * pos2d.x / camera2dWidth, camera3dHeight * pos2d.y / camera2dHeight, 10);
-            return pos3d;
+        return new Vector3( camera3dWidth * pos2d.x / camera2dWidth, camera3dHeight * pos2d.y / camera2dHeight, 10);
 
     }
     /// <summary>

@@ -42,10 +42,9 @@ public class LoadUser : MonoBehaviour {
             Destroy(this);
         } else {
             gameName.text = StaticSave.Instance.user.gameName;
-            System.DateTime time = new System.DateTime();
             // Play seconds are added to a midnight base date, so the time of day formats them. A
             // total of 3725 seconds shows 01:02:05. Totals of 24 hours or more wrap around.
-            time = System.DateTime.Parse("2008-05-01 00:00:00");
+            System.DateTime time = System.DateTime.Parse("2008-05-01 00:00:00");
             time = time.AddSeconds(StaticSave.Instance.user.playtime);
             playedTime.text = "Tempo de jogo\n" + time.ToString("HH:mm:ss");                       
             // lastPlay holds DateTime ticks, as written by StaticSave.UpdateUser.

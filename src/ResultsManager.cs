@@ -49,11 +49,9 @@ public class ResultsManager : MonoBehaviour {
 		int dignidade = user.dignity * 10;
 		dignity.text = dignidade + "/1000";
 		
-		System.DateTime playTimeTime = new System.DateTime ();
-		
 		// A fixed midnight is used only as a clock base so the seconds format as HH:mm:ss; play
 		// time of 24 hours or more wraps around.
-		playTimeTime = System.DateTime.Parse("2008-05-01 00:00:00");
+		System.DateTime playTimeTime = System.DateTime.Parse("2008-05-01 00:00:00");
 		playTimeTime = playTimeTime.AddSeconds(user.playtime);
 		
 		playTime.text = playTimeTime.ToString("HH:mm:ss");

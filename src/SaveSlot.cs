@@ -32,8 +32,8 @@ public class SaveSlot : MonoBehaviour {
         this.user = user;
         if (user != null) {
             this.setGameName(user.gameName);
-            this.setPlayedTime((long) user.playtime);
-            this.setLastPlay((long) user.lastPlay);
+            this.setPlayedTime(user.playtime);
+            this.setLastPlay(user.lastPlay);
             this.setCompletedUrban(user.urbanCycleCompleted);
             this.setCompletedUrban2(user.urbanCycleEnd2Completed);
             this.setCompletedUrban3(user.urbanCycleEnd3Completed);
@@ -55,8 +55,7 @@ public class SaveSlot : MonoBehaviour {
     }
 
     public void setPlayedTime(long t) {
-        System.DateTime time = new System.DateTime();
-        time = System.DateTime.Parse("2008-05-01 00:00:00");
+        System.DateTime time = System.DateTime.Parse("2008-05-01 00:00:00");
         // Same midnight base trick as LoadUser: play seconds are formatted as a time of day and
         // wrap after 24 hours.
         time = time.AddSeconds(user.playtime);

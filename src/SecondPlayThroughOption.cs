@@ -10,13 +10,13 @@ public class SecondPlayThroughOption : MonoBehaviour {
         // With both flags set, both cycles must be complete.
         if(UrbanEnd){
 
-            UnityEngine.MonoBehaviour.print(HasEndedUrbanCycle());
+            print(HasEndedUrbanCycle());
             if(!HasEndedUrbanCycle()){
                 Deactivate();
             }
         }
         if(RuralEnd){
-            UnityEngine.MonoBehaviour.print(HasEndedRuralCycle());
+            print(HasEndedRuralCycle());
             if(!HasEndedRuralCycle()){
                 Deactivate();
             }

@@ -321,7 +321,7 @@ public class UrbanPuzzleController : MonoBehaviour {
         {
             // Used as the Lerp fraction, so each frame covers deltaTime * speed of the distance
             // still left, and the motion slows down as it nears the target.
-            float actualSpeed = Time.deltaTime * speed; ;
+            float actualSpeed = Time.deltaTime * speed;
 
             fenceTransform.localPosition = Vector3.Lerp(fenceTransform.localPosition, finalPosition, actualSpeed);
             yield return null;

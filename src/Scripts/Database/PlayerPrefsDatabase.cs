@@ -15,8 +15,7 @@ namespace Scripts.Database
 		/// </summary>
 		public static ModelBehavior[] Select(ModelBehavior model)
 		{
-			ModelBehavior[] returnResult = null;
-			return returnResult;
+			return null;
 		}
 		
 		/// <summary>
@@ -26,7 +25,7 @@ namespace Scripts.Database
 		/// </summary>
 		public static bool Insert(ModelBehavior model)
 		{
-			FieldInfo[] fields = (FieldInfo[])model.GetType().GetFields();
+			FieldInfo[] fields = model.GetType().GetFields();
 			bool returnResult = false;
 			
 			for (int i = 0; i < fields.Length; i++)
