@@ -14,11 +14,11 @@ public class AccordionBookFeedBack : MonoBehaviour {
     /// </summary>
     public void Display(){
 
-        int divida = StaticSave.Instance.user.accoordionBook;
-        if(divida > 9){
+        int pages = StaticSave.Instance.user.accoordionBook;
+        if(pages > 9){
             label.text = "9 / 9";
         }else{
-            label.text = divida+" / 9";
+            label.text = pages+" / 9";
         }
 
         // Reversing the alpha tween fades in; timeInScene after the last call, playing it forward

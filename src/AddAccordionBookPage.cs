@@ -10,7 +10,7 @@ public class AddAccordionBookPage : MonoBehaviour {
     void OnClick(){
         StaticSave.AddAccordionBookPage(numberOfPages);
         AudioController.Play("Sanfoninha_New");
-        AccordionBookFeedBack a = GameObject.FindWithTag("AccordionBookFeedBack").GetComponent<AccordionBookFeedBack>();
-        a.Display();
+        AccordionBookFeedBack feedBack = GameObject.FindWithTag("AccordionBookFeedBack").GetComponent<AccordionBookFeedBack>();
+        feedBack.Display();
     }
 }

@@ -11,10 +11,10 @@ public class EnableCharacterByDialog : MonoBehaviour {
     // Use this for initialization
     void Start () {
         bool Aux = false;
-        List<string> animaisOld = StaticSave.LoadDialogs();
-        for (int i = 0; i < animaisOld.Count; i++){
+        List<string> oldDialogs = StaticSave.LoadDialogs();
+        for (int i = 0; i < oldDialogs.Count; i++){
             for (int j = 0; j < dialogs.Length; j++){
-                if(animaisOld[i].Equals(dialogs[j])){
+                if(oldDialogs[i].Equals(dialogs[j])){
                     gameObject.SetActive(true);
                     Aux = true;
                     break;

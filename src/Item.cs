@@ -362,10 +362,10 @@ public class Item : ModelBehavior
 	/// </summary>
 	public bool isEqual(System.Object obj)
 	{
-		Item account = (Item)obj;
-		if (account != null)
+		Item item = (Item)obj;
+		if (item != null)
 		{
-			return name.Equals(account.name) && shadow.Equals(account.shadow);
+			return name.Equals(item.name) && shadow.Equals(item.shadow);
 		}
 		return false;
 	}

@@ -308,24 +308,24 @@ public class UrbanPuzzleController : MonoBehaviour {
 
 	}
 
-    IEnumerator LerpWall(Transform fenceTransform)
+    IEnumerator LerpWall(Transform wallTransform)
     {
         // Targets leftLerpDistance units left of the current local x; the z of the final position
         // is zero.
-        float newPosition = fenceTransform.localPosition.x - leftLerpDistance;
-        Vector3 finalPosition = new Vector3(newPosition, fenceTransform.localPosition.y);
+        float newPosition = wallTransform.localPosition.x - leftLerpDistance;
+        Vector3 finalPosition = new Vector3(newPosition, wallTransform.localPosition.y);
 
         // Lerp only approaches the target, so the loop stops 10 units short instead of waiting to
         // reach it exactly.
-        while (fenceTransform.localPosition.x > newPosition + 10)
+        while (wallTransform.localPosition.x > newPosition + 10)
         {
             // Used as the Lerp fraction, so each frame covers deltaTime * speed of the distance
             // still left, and the motion slows down as it nears the target.
             float actualSpeed = Time.deltaTime * speed;
 
-            fenceTransform.localPosition = Vector3.Lerp(fenceTransform.localPosition, finalPosition, actualSpeed);
+            wallTransform.localPosition = Vector3.Lerp(wallTransform.localPosition, finalPosition, actualSpeed);
             yield return null;
-            Debug.Log(fenceTransform.localPosition.x + " " + (newPosition + 10) + (fenceTransform.localPosition.x != newPosition));
+            Debug.Log(wallTransform.localPosition.x + " " + (newPosition + 10) + (wallTransform.localPosition.x != newPosition));
         }
         clearBox = true;
     }
