@@ -18,7 +18,7 @@ public class ActiveGameobjectItemEvent : ItemEvent {
 		base.Start ();
 		// Runs again on every enable, so an item already picked in the save reactivates it without
 		// a click.
-		inventory = GameObject.FindGameObjectWithTag("Inventory").GetComponent<Inventory>();
+		inventory = GameObject.FindGameObjectWithTag(Tags.INVENTORY).GetComponent<Inventory>();
 		List<Item> items = StaticSave.LoadPickedItems ();
 		foreach (Item it in items) {
 			if(it.isEqual(newItem))

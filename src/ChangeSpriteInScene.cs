@@ -16,7 +16,7 @@ public class ChangeSpriteInScene : MonoBehaviour {
     /// When rewardItem is already in the save, the new sprite is shown and the button is disabled.
     /// </summary>
     void Start () {
-        itemController = GameObject.FindGameObjectWithTag("GameController").GetComponent<ItemController>();
+        itemController = GameObject.FindGameObjectWithTag(Tags.GAME_CONTROLLER).GetComponent<ItemController>();
         uiSprite = GetComponent<UISprite>();
 
         List<Item> items = StaticSave.LoadPickedItems ();

@@ -18,7 +18,7 @@ public class InteractiveItem : MonoBehaviour {
     void OnClick()
     {
 
-        inventory = GameObject.FindGameObjectWithTag("Inventory").GetComponent<Inventory>();
+        inventory = GameObject.FindGameObjectWithTag(Tags.INVENTORY).GetComponent<Inventory>();
         inventory.PickItem(item);
 		// The sound is played only when an AudioController instance exists.
 		if (SingletonMonoBehaviour<AudioController>.Instance != null)

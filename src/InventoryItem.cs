@@ -23,7 +23,7 @@ public class InventoryItem : MonoBehaviour {
 	
 	public void Start ()
 	{
-		itemController = GameObject.FindGameObjectWithTag("GameController").GetComponent<ItemController>();
+		itemController = GameObject.FindGameObjectWithTag(Tags.GAME_CONTROLLER).GetComponent<ItemController>();
 	}
 	
 	void OnTooltip (bool show)

@@ -68,7 +68,7 @@ public class ItemController : MonoBehaviour {
     /// Start this instance do monobehaviour.
     /// </summary>
     void Start() {
-        inventory = GameObject.FindGameObjectWithTag( "Inventory" ).GetComponent<Inventory>();
+        inventory = GameObject.FindGameObjectWithTag( Tags.INVENTORY ).GetComponent<Inventory>();
 
         //Set UI Camera
         if( uiCamera == null )

@@ -33,7 +33,7 @@ public class ItemEvent : MonoBehaviour {
     /// Start this instance. Enable the optionalEnable if the new Item was picked.
     /// </summary>
     public virtual void Start(){
-        itemController = GameObject.FindGameObjectWithTag("GameController").GetComponent<ItemController>();
+        itemController = GameObject.FindGameObjectWithTag(Tags.GAME_CONTROLLER).GetComponent<ItemController>();
 
         // If newItem was already picked in this save, the exchange is shown as done: the button is
         // disabled and the optional replacement object is shown.

@@ -10,7 +10,7 @@ public class LoadLastGame : MonoBehaviour {
 
     void Start() {
         // LoadUser also writes USER_ID back, so this keeps the last used id.
-        lastUserId = PlayerPrefs.GetInt("USER_ID");
+        lastUserId = PlayerPrefs.GetInt(PlayerPrefsConstants.USER_ID);
         StaticSave.Instance.user = StaticSave.LoadUser(lastUserId);
         button = this.GetComponent<UIButton>();
     }

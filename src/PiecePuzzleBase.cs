@@ -26,7 +26,7 @@ public class PiecePuzzleBase : MonoBehaviour {
 		childSprite = gameObject.GetComponentInChildren<UISprite>();
 		// Starts faded so the slot reads as empty until a piece matches.
 		childSprite.alpha = offAlpha;
-		puzzle = GameObject.FindGameObjectWithTag("GameController").GetComponent<PuzzleController>();
+		puzzle = GameObject.FindGameObjectWithTag(Tags.GAME_CONTROLLER).GetComponent<PuzzleController>();
 		puzzle.AddPiece();
 	}
 

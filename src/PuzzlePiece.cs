@@ -63,13 +63,13 @@ public class PuzzlePiece : UIDragDropItem {
 						
 			// Dropped on neither a base nor the table, the piece goes back to its last saved
 			// position.
-			if(puzzleSprite == null && !surface.tag.Equals("PuzzleTable")){
+			if(puzzleSprite == null && !surface.tag.Equals(Tags.PUZZLE_TABLE)){
 				
 				mTrans.localPosition = startingPosition;
 
 			}
 
-			if(surface.tag.Equals("PuzzleTable")){
+			if(surface.tag.Equals(Tags.PUZZLE_TABLE)){
 				// A drop on the table becomes the new home position.
 				startingPosition = mTrans.localPosition;
 			}

@@ -21,7 +21,7 @@ public class RemoveItemEvent : MonoBehaviour {
     /// Start this instance. Pega o controller no gama object com a tag "GameController"
     /// </summary>
     public virtual void Start(){
-        itemController = GameObject.FindGameObjectWithTag("GameController").GetComponent<ItemController>();
+        itemController = GameObject.FindGameObjectWithTag(Tags.GAME_CONTROLLER).GetComponent<ItemController>();
     }
 
     /// <summary>

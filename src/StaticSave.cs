@@ -26,7 +26,7 @@ public class StaticSave {
             if (instance == null) {
                 // The first use loads the user whose id was last stored in USER_ID, or id 0 if
                 // none was stored.
-                instance = new StaticSave(PlayerPrefs.GetInt("USER_ID", 0));
+                instance = new StaticSave(PlayerPrefs.GetInt(PlayerPrefsConstants.USER_ID, 0));
             }
             return instance;
         }
@@ -38,7 +38,7 @@ public class StaticSave {
     /// <param name="id">Identificador.</param>
     public static User LoadUser(int id) {
         // Every load, even of an empty slot, makes this id the remembered last user.
-        PlayerPrefs.SetInt("USER_ID", id);
+        PlayerPrefs.SetInt(PlayerPrefsConstants.USER_ID, id);
         return usa.Select(id);
     }
 
